@@ -6,7 +6,6 @@ using System.Xml;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.State;
-using Ramco.VW.RT.Web.Core.Services.Config.Expression;
 using System.Resources;
 using Plf.Ramco.WebCallout.Interface;
 
