@@ -1311,9 +1311,6 @@ namespace eoprmcr_
 				throw new Exception(ex.Message, ex);
 			}
 		}
-		/// <summary>
-		/// This hook records under PreProcess1's label and the code ILBO0011.
-		/// </summary>
 		public bool PreProcess2_After_ExecuteService(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
 			try
@@ -1322,7 +1319,7 @@ namespace eoprmcr_
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("eoprmcraircraftadl : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("eoprmcraircraftadl : PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1334,7 +1331,7 @@ namespace eoprmcr_
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("eoprmcraircraftadl : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("eoprmcraircraftadl : PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1410,9 +1407,6 @@ namespace eoprmcr_
 				throw new Exception(ex.Message, ex);
 			}
 		}
-		/// <summary>
-		/// This hook records under PreProcess1's label and the code ILBO0011.
-		/// </summary>
 		public bool PreProcess3_After_ExecuteService(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
 			try
@@ -1421,7 +1415,7 @@ namespace eoprmcr_
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("eoprmcraircraftadl : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("eoprmcraircraftadl : PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1433,7 +1427,7 @@ namespace eoprmcr_
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("eoprmcraircraftadl : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("eoprmcraircraftadl : PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}

@@ -1507,7 +1507,7 @@ return true;
 }
 catch ( Exception errobj_PreProcess2_After_ExecuteService )
 {
-FillMessageObject( "eoprmcramocadl : PreProcess1()","ILBO0011", errobj_PreProcess2_After_ExecuteService.Message );
+FillMessageObject( "eoprmcramocadl : PreProcess2()","ILBO0012", errobj_PreProcess2_After_ExecuteService.Message );
 throw new Exception(errobj_PreProcess2_After_ExecuteService.Message, errobj_PreProcess2_After_ExecuteService);
 }
 }
@@ -1522,7 +1522,7 @@ return true;
 }
 catch ( Exception errobj_PreProcess2_After_ExecuteService )
 {
-FillMessageObject( "eoprmcramocadl : PreProcess1()","ILBO0011", errobj_PreProcess2_After_ExecuteService.Message );
+FillMessageObject( "eoprmcramocadl : PreProcess2()","ILBO0012", errobj_PreProcess2_After_ExecuteService.Message );
 throw new Exception(errobj_PreProcess2_After_ExecuteService.Message, errobj_PreProcess2_After_ExecuteService);
 }
 }
@@ -1630,7 +1630,7 @@ return true;
 }
 catch ( Exception errobj_PreProcess3_After_ExecuteService )
 {
-FillMessageObject( "eoprmcramocadl : PreProcess1()","ILBO0011", errobj_PreProcess3_After_ExecuteService.Message );
+FillMessageObject( "eoprmcramocadl : PreProcess3()","ILBO0013", errobj_PreProcess3_After_ExecuteService.Message );
 throw new Exception(errobj_PreProcess3_After_ExecuteService.Message, errobj_PreProcess3_After_ExecuteService);
 }
 }
@@ -1645,7 +1645,7 @@ return true;
 }
 catch ( Exception errobj_PreProcess3_After_ExecuteService )
 {
-FillMessageObject( "eoprmcramocadl : PreProcess1()","ILBO0011", errobj_PreProcess3_After_ExecuteService.Message );
+FillMessageObject( "eoprmcramocadl : PreProcess3()","ILBO0013", errobj_PreProcess3_After_ExecuteService.Message );
 throw new Exception(errobj_PreProcess3_After_ExecuteService.Message, errobj_PreProcess3_After_ExecuteService);
 }
 }

@@ -1555,10 +1555,6 @@ namespace eoprmcr_
 	    }
 
 	    
-	    /// <summary>
-	    /// This reports under PreProcess1 and code ILBO0011, although it belongs to PreProcess2.
-	    /// Filter messages with that in mind.
-	    /// </summary>
 	    public bool PreProcess2_After_ExecuteService (ref  Dictionary<string, Object> htContextItems) 
 	    {
 	        try
@@ -1569,7 +1565,7 @@ namespace eoprmcr_
 	        }
             catch (Exception ex)
             {
-                FillMessageObject("eoprmcrmodmcmadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("eoprmcrmodmcmadl : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 	    }
@@ -1584,7 +1580,7 @@ namespace eoprmcr_
 	        }
             catch (Exception ex)
             {
-                FillMessageObject("eoprmcrmodmcmadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("eoprmcrmodmcmadl : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 	    }
@@ -1678,9 +1674,6 @@ namespace eoprmcr_
             }
 	    }
 	    
-	     /// <summary>
-	     /// This reports under PreProcess1 and code ILBO0011, although it belongs to PreProcess3.
-	     /// </summary>
 	     public bool PreProcess3_After_ExecuteService (ref  Dictionary<string, Object> htContextItems) 
 	    {
 	        try
@@ -1691,7 +1684,7 @@ namespace eoprmcr_
 	        }
             catch (Exception ex)
             {
-                FillMessageObject("eoprmcrmodmcmadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("eoprmcrmodmcmadl : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 	    }
@@ -1706,7 +1699,7 @@ namespace eoprmcr_
 	        }
             catch (Exception ex)
             {
-                FillMessageObject("eoprmcrmodmcmadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("eoprmcrmodmcmadl : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 	    }

@@ -1435,10 +1435,6 @@ namespace eoprmcr_
                 throw new Exception(ex.Message, ex);
             }
         }
-        /// <summary>
-        /// The label and code here are "PreProcess1()" and ILBO0011, although the method belongs to
-        /// PreProcess2. A message from it will be filed under PreProcess1.
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
             try
@@ -1447,7 +1443,7 @@ namespace eoprmcr_
             }
             catch (Exception ex)
             {
-                FillMessageObject("eoprmcrpartadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("eoprmcrpartadl : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1459,7 +1455,7 @@ namespace eoprmcr_
             }
             catch (Exception ex)
             {
-                FillMessageObject("eoprmcrpartadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("eoprmcrpartadl : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1535,9 +1531,6 @@ namespace eoprmcr_
                 throw new Exception(ex.Message, ex);
             }
         }
-        /// <summary>
-        /// This one also reports as "PreProcess1()" with ILBO0011.
-        /// </summary>
         public bool PreProcess3_After_ExecuteService(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
             try
@@ -1546,7 +1539,7 @@ namespace eoprmcr_
             }
             catch (Exception ex)
             {
-                FillMessageObject("eoprmcrpartadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("eoprmcrpartadl : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1558,7 +1551,7 @@ namespace eoprmcr_
             }
             catch (Exception ex)
             {
-                FillMessageObject("eoprmcrpartadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("eoprmcrpartadl : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

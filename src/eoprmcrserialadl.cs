@@ -1900,7 +1900,7 @@ namespace eoprmcr_
             }
             catch (Exception exx)
             {
-                FillMessageObject("eoprmcrserialadl : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("eoprmcrserialadl : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1916,7 +1916,7 @@ namespace eoprmcr_
             }
             catch (Exception exx)
             {
-                FillMessageObject("eoprmcrserialadl : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("eoprmcrserialadl : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2039,7 +2039,7 @@ namespace eoprmcr_
             }
             catch (Exception exx)
             {
-                FillMessageObject("eoprmcrserialadl : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("eoprmcrserialadl : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2055,7 +2055,7 @@ namespace eoprmcr_
             }
             catch (Exception exx)
             {
-                FillMessageObject("eoprmcrserialadl : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("eoprmcrserialadl : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }

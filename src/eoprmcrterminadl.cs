@@ -1570,9 +1570,6 @@ namespace eoprmcr_
         }
 
 
-        /// <summary>
-        /// Uses the PreProcess1 label and the ILBO0011 code in its message.
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1581,7 +1578,7 @@ namespace eoprmcr_
             }
             catch (System.Exception ex)
             {
-                this.FillMessageObject("eoprmcrterminadl : PreProcess1()", "ILBO0011", Convert.ToString(ex.Message));
+                this.FillMessageObject("eoprmcrterminadl : PreProcess2()", "ILBO0012", Convert.ToString(ex.Message));
                 throw new System.Exception(ex.Message, ex);
             }
 
@@ -1595,7 +1592,7 @@ namespace eoprmcr_
             }
             catch (System.Exception ex)
             {
-                this.FillMessageObject("eoprmcrterminadl : PreProcess1()", "ILBO0011", Convert.ToString(ex.Message));
+                this.FillMessageObject("eoprmcrterminadl : PreProcess2()", "ILBO0012", Convert.ToString(ex.Message));
                 throw new System.Exception(ex.Message, ex);
             }
 
@@ -1692,9 +1689,6 @@ namespace eoprmcr_
 
         }
 
-        /// <summary>
-        /// Uses the PreProcess1 label and the ILBO0011 code in its message.
-        /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1703,7 +1697,7 @@ namespace eoprmcr_
             }
             catch (System.Exception ex)
             {
-                this.FillMessageObject("eoprmcrterminadl : PreProcess1()", "ILBO0011", Convert.ToString(ex.Message));
+                this.FillMessageObject("eoprmcrterminadl : PreProcess3()", "ILBO0013", Convert.ToString(ex.Message));
                 throw new System.Exception(ex.Message, ex);
             }
 
@@ -1717,7 +1711,7 @@ namespace eoprmcr_
             }
             catch (System.Exception ex)
             {
-                this.FillMessageObject("eoprmcrterminadl : PreProcess1()", "ILBO0011", Convert.ToString(ex.Message));
+                this.FillMessageObject("eoprmcrterminadl : PreProcess3()", "ILBO0013", Convert.ToString(ex.Message));
                 throw new System.Exception(ex.Message, ex);
             }
 

@@ -1785,9 +1785,9 @@ namespace eoprmcr_
             }
         }
         /// <summary>
-        /// IILBO.PreProcess2_After_ExecuteService  Method - This method is called for all pre processing 1 call back events
+        /// IILBO.PreProcess2_After_ExecuteService  Method - This method is called for all pre processing 2 call back events
         /// </summary>		
-        /// <returns>Returns boolean indicating PreProcessing1 status</returns>
+        /// <returns>Returns boolean indicating PreProcessing2 status</returns>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             // Runs once the stage-two service has executed. It returns true and changes no context
@@ -1798,14 +1798,14 @@ namespace eoprmcr_
             }
             catch (Exception ex)
             {
-                FillMessageObject("eovwmcrp : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("eovwmcrp : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
         /// <summary>
-        /// IILBO.PreProcess2_After_ExecuteService  Method - This method is called for all pre processing 1 call back events
+        /// IILBO.PreProcess2_After_ExecuteService  Method - This method is called for all pre processing 2 call back events
         /// </summary>		
-        /// <returns>Returns boolean indicating PreProcessing1 status</returns>
+        /// <returns>Returns boolean indicating PreProcessing2 status</returns>
         public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
         {
             // Hashtable overload of PreProcess2_After_ExecuteService.
@@ -1815,7 +1815,7 @@ namespace eoprmcr_
             }
             catch (Exception ex)
             {
-                FillMessageObject("eovwmcrp : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("eovwmcrp : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1922,9 +1922,9 @@ namespace eoprmcr_
             }
         }
         /// <summary>
-        /// IILBO.PreProcess3_After_ExecuteService  Method - This method is called for all pre processing 1 call back events
+        /// IILBO.PreProcess3_After_ExecuteService  Method - This method is called for all pre processing 3 call back events
         /// </summary>		
-        /// <returns>Returns boolean indicating PreProcessing1 status</returns>
+        /// <returns>Returns boolean indicating PreProcessing3 status</returns>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             // Runs once the stage-three service has executed. It returns true.
@@ -1934,14 +1934,14 @@ namespace eoprmcr_
             }
             catch (Exception ex)
             {
-                FillMessageObject("eovwmcrp : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("eovwmcrp : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
         /// <summary>
-        /// IILBO.PreProcess3_After_ExecuteService  Method - This method is called for all pre processing 1 call back events
+        /// IILBO.PreProcess3_After_ExecuteService  Method - This method is called for all pre processing 3 call back events
         /// </summary>		
-        /// <returns>Returns boolean indicating PreProcessing1 status</returns>
+        /// <returns>Returns boolean indicating PreProcessing3 status</returns>
         public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
         {
             // Hashtable overload of PreProcess3_After_ExecuteService.
@@ -1951,7 +1951,7 @@ namespace eoprmcr_
             }
             catch (Exception ex)
             {
-                FillMessageObject("eovwmcrp : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("eovwmcrp : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
